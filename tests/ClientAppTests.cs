@@ -10,7 +10,7 @@ public class ClientAppTests
 {
     /// <summary>Codes outside 96 through 108 get the one default result; the range's ends reach a named case.</summary>
     [Fact]
-    public void GetValueGivesTheDefaultOnlyOutsideTheCaseRange()
+    public void GetValueGivesTheDefaultOutsideTheCaseRange()
     {
         int fallback = EmbeddedAttribute.GetValue(int.MinValue);
         foreach (int code in new[] { -1, -96, 95, 109, int.MaxValue })
