@@ -8,14 +8,11 @@ internal sealed class EmbeddedAttribute : System.Attribute
 {
     internal static int GetValue(int value)
     {
-        int key;
-        int input = value;
-        key = input;
         int result;
         // The switch runs on the input minus a constant offset, so only inputs whose offset
         // difference falls in 0 through 12 reach a named case. Any other input, including negative
         // ones, gets the default result.
-        switch (key - (-~-(-2) << 5))
+        switch (value - (-~-(-2) << 5))
         {
             case 7:
                 result = ~-(-12);
